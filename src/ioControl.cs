@@ -87,7 +87,6 @@ namespace ioControl
                         }
 
                     }
-                }
 
                 if (rx_set == 1)
                 {
@@ -290,6 +289,7 @@ namespace ioControl
                         short adcValue = Conversions.ToShort(Conversions.ToString(Strings.Chr((int)rxBuf[8])) + Conversions.ToString(Strings.Chr((int)rxBuf[9])) + Conversions.ToString(Strings.Chr((int)rxBuf[10])) + Conversions.ToString(Strings.Chr((int)rxBuf[11])));
                         this.cmdStatusB2.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V"; 
                     }
+                }
                 }
             }
         }
@@ -914,6 +914,11 @@ namespace ioControl
 
         private void Timer1_Tick(object sender, System.EventArgs e)
         {
+            // Mono never raises SerialPort.DataReceived: hand what the port holds to dataUpdate here.
+            if (Type.GetType("Mono.Runtime") != null && SerialPort1.BytesToRead > 0)
+            {
+                dataUpdate(SerialPort1.ReadExisting());
+            }
             checked
             {
                 if (timer_step == 1)
