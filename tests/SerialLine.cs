@@ -13,6 +13,7 @@ namespace ioControl
     // A serial line made of two linked pseudo-terminals (socat): Form1 on one end, the test as the board on the other.
     sealed class SerialLine : IDisposable
     {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "ioControl-" + Guid.NewGuid().ToString("N"));
         readonly Process socat;
         readonly SerialPort board;
         string received = "";
@@ -21,7 +22,6 @@ namespace ioControl
 
         public SerialLine()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "ioControl-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             string programEnd = Path.Combine(folder, "program");
             string boardEnd = Path.Combine(folder, "board");
@@ -76,6 +76,7 @@ namespace ioControl
             Form.Dispose();
             board.Close();
             socat.Kill();
+            Directory.Delete(folder, true);
         }
     }
 }
