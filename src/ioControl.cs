@@ -49,9 +49,17 @@ namespace ioControl
             }
             else
             {
-                SerialPort1.PortName = this.cboPort.Text;
-                SerialPort1.ReadTimeout = 500;
-                SerialPort1.Open();
+                try
+                {
+                    SerialPort1.PortName = this.cboPort.Text;
+                    SerialPort1.ReadTimeout = 500;
+                    SerialPort1.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
                 this.cboPort.Enabled = false;
                 this.gbPort.Enabled = true;
                 this.Timer1.Enabled = true;

@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ioControl
@@ -20,6 +22,32 @@ namespace ioControl
                 Assert.False(form.SerialPort1.IsOpen);
                 Assert.False(form.gbPort.Enabled || form.Timer1.Enabled);
                 Assert.True(form.cboPort.Enabled && form.Timer2.Enabled);
+                Assert.Equal("Connect", form.cmdConnect.Text);
+            }
+        }
+
+        [Fact]
+        public void ConnectWithNoPortChosenReportsItAndStaysDisconnected()
+        {
+            using (Form1 form = new Form1())
+            using (Timer closer = new Timer { Interval = 100, Enabled = true })
+            {
+                form.Show();
+                Form shown = null;
+                closer.Tick += (sender, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (box != null)
+                    {
+                        shown = box;
+                        box.Close();
+                    }
+                };
+                form.cboPort.Text = "";
+                form.cmdConnect.PerformClick();
+
+                Assert.NotNull(shown);
+                Assert.False(form.SerialPort1.IsOpen || form.gbPort.Enabled || form.Timer1.Enabled);
                 Assert.Equal("Connect", form.cmdConnect.Text);
             }
         }
