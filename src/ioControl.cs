@@ -79,14 +79,13 @@ namespace ioControl
 
             checked
             {
-                int bufLen = (int)1;
-                for (short i = (short)bufLen; i <= (short)Strings.Len(Buffer); ++i)
+                for (short i = 1; i <= (short)Strings.Len(Buffer); ++i)
                 {
-                    c = (short)Strings.Asc(Strings.Mid(Buffer, (int)i, 1));
+                    c = (short)Strings.Asc(Strings.Mid(Buffer, i, 1));
                     if ((c > 0) & (c < 126))
                     {
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)c)), "<", false) == 0) { buf_cnt = 0; }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)c)), ">", false) == 0) { rx_set = 1; }
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(c)), "<", false) == 0) { buf_cnt = 0; }
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(c)), ">", false) == 0) { rx_set = 1; }
 
                         if (buf_cnt < 20)
                         {
@@ -99,17 +98,17 @@ namespace ioControl
                 if (rx_set == 1)
                 {
                     rx_set = 0;
-                    if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "Z", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "M", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "D", false) == 0))
+                    if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "Z", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "M", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "D", false) == 0))
                     {
-                        lblModel.Text = "Model: " + Strings.Chr((int)rxBuf[5]) + Strings.Chr((int)rxBuf[6]) + Strings.Chr((int)rxBuf[7]) + Strings.Chr((int)rxBuf[8]) + Strings.Chr((int)rxBuf[9]);
+                        lblModel.Text = "Model: " + Strings.Chr(rxBuf[5]) + Strings.Chr(rxBuf[6]) + Strings.Chr(rxBuf[7]) + Strings.Chr(rxBuf[8]) + Strings.Chr(rxBuf[9]);
                     }
                 
-                    if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "A", false) == 0))
+                    if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "A", false) == 0))
                     {
                         //PORTA
                         if (this.cbaA0.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[4])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[4])), "1", false) == 0)
                             {
                                 this.cmdStatusA0.Text = "High";
                                 this.cmdStatusA0.BackColor = Color.Red;
@@ -122,7 +121,7 @@ namespace ioControl
                         }
                         if (this.cbaA1.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[5])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[5])), "1", false) == 0)
                             {
                                 this.cmdStatusA1.Text = "High";
                                 this.cmdStatusA1.BackColor = Color.Red;
@@ -135,7 +134,7 @@ namespace ioControl
                         }
                         if (this.cbaA2.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[6])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[6])), "1", false) == 0)
                             {
                                 this.cmdStatusA2.Text = "High";
                                 this.cmdStatusA2.BackColor = Color.Red;
@@ -148,7 +147,7 @@ namespace ioControl
                         }
                         if (this.cbaA3.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[7])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[7])), "1", false) == 0)
                             {
                                 this.cmdStatusA3.Text = "High";
                                 this.cmdStatusA3.BackColor = Color.Red;
@@ -161,7 +160,7 @@ namespace ioControl
                         }
                         if (this.cbaA5.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[9])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[9])), "1", false) == 0)
                             {
                                 this.cmdStatusA5.Text = "High";
                                 this.cmdStatusA5.BackColor = Color.Red;
@@ -173,10 +172,10 @@ namespace ioControl
                             }
                         }
                     }
-                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "B", false) == 0))
+                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "B", false) == 0))
                     {
                         //PORTB
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[4])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[4])), "1", false) == 0)
                         {
                             this.cmdStatusB0.Text = "High";
                             this.cmdStatusB0.BackColor = Color.Red;
@@ -186,7 +185,7 @@ namespace ioControl
                             this.cmdStatusB0.Text = "Low";
                             this.cmdStatusB0.BackColor = Color.Lime;
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[5])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[5])), "1", false) == 0)
                         {
                             this.cmdStatusB1.Text = "High";
                             this.cmdStatusB1.BackColor = Color.Red;
@@ -199,7 +198,7 @@ namespace ioControl
 
                         if (this.cbaB2.Checked == false)
                         {
-                            if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[6])), "1", false) == 0)
+                            if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[6])), "1", false) == 0)
                             {
                                 this.cmdStatusB2.Text = "High";
                                 this.cmdStatusB2.BackColor = Color.Red;
@@ -211,10 +210,10 @@ namespace ioControl
                             }
                         }
                     }
-                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "C", false) == 0))
+                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "D", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "P", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "C", false) == 0))
                     {
                         //PORTC
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[4])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[4])), "1", false) == 0)
                         {
                             this.cmdStatusC0.Text = "High";
                             this.cmdStatusC0.BackColor = Color.Red;
@@ -224,7 +223,7 @@ namespace ioControl
                             this.cmdStatusC0.Text = "Low";
                             this.cmdStatusC0.BackColor = Color.Lime;
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[5])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[5])), "1", false) == 0)
                         {
                             this.cmdStatusC1.Text = "High";
                             this.cmdStatusC1.BackColor = Color.Red;
@@ -234,7 +233,7 @@ namespace ioControl
                             this.cmdStatusC1.Text = "Low";
                             this.cmdStatusC1.BackColor = Color.Lime;
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[6])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[6])), "1", false) == 0)
                         {
                             this.cmdStatusC2.Text = "High";
                             this.cmdStatusC2.BackColor = Color.Red;
@@ -244,7 +243,7 @@ namespace ioControl
                             this.cmdStatusC2.Text = "Low";
                             this.cmdStatusC2.BackColor = Color.Lime;
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[10])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[10])), "1", false) == 0)
                         {
                             this.cmdStatusC6.Text = "High";
                             this.cmdStatusC6.BackColor = Color.Red;
@@ -254,7 +253,7 @@ namespace ioControl
                             this.cmdStatusC6.Text = "Low";
                             this.cmdStatusC6.BackColor = Color.Lime;
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[11])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[11])), "1", false) == 0)
                         {
                             this.cmdStatusC7.Text = "High";
                             this.cmdStatusC7.BackColor = Color.Red;
@@ -265,36 +264,36 @@ namespace ioControl
                             this.cmdStatusC7.BackColor = Color.Lime;
                         }
                     }
-                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[4])), "r", false) == 0))
+                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[4])), "r", false) == 0))
                     {
                         //ADC Result
-                        short adcValue = Conversions.ToShort(Conversions.ToString(Strings.Chr((int)rxBuf[8])) + Conversions.ToString(Strings.Chr((int)rxBuf[9])) + Conversions.ToString(Strings.Chr((int)rxBuf[10])) + Conversions.ToString(Strings.Chr((int)rxBuf[11])));
+                        short adcValue = Conversions.ToShort(Conversions.ToString(Strings.Chr(rxBuf[8])) + Conversions.ToString(Strings.Chr(rxBuf[9])) + Conversions.ToString(Strings.Chr(rxBuf[10])) + Conversions.ToString(Strings.Chr(rxBuf[11])));
 
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "0", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "0", false) == 0)
                         {
                             this.cmdStatusA0.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V";
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "1", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "1", false) == 0)
                         {
                             this.cmdStatusA1.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V";
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "2", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "2", false) == 0)
                         {
                             this.cmdStatusA2.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V";
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "3", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "3", false) == 0)
                         {
                             this.cmdStatusA3.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V";
                         }
-                        if (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "5", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "5", false) == 0)
                         {
                             this.cmdStatusA5.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V";
                         }
                     }
 
-                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[1])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[2])), "B", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[3])), "2", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr((int)rxBuf[4])), "r", false) == 0))
+                    else if ((Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[1])), "A", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[2])), "B", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[3])), "2", false) == 0) & (Operators.CompareString(Conversions.ToString(Strings.Chr(rxBuf[4])), "r", false) == 0))
                     {
-                        short adcValue = Conversions.ToShort(Conversions.ToString(Strings.Chr((int)rxBuf[8])) + Conversions.ToString(Strings.Chr((int)rxBuf[9])) + Conversions.ToString(Strings.Chr((int)rxBuf[10])) + Conversions.ToString(Strings.Chr((int)rxBuf[11])));
+                        short adcValue = Conversions.ToShort(Conversions.ToString(Strings.Chr(rxBuf[8])) + Conversions.ToString(Strings.Chr(rxBuf[9])) + Conversions.ToString(Strings.Chr(rxBuf[10])) + Conversions.ToString(Strings.Chr(rxBuf[11])));
                         this.cmdStatusB2.Text = Strings.Format(((checked(adcValue * 5) / 1024.0)), "0.00") + "V"; 
                     }
                 }
